@@ -83,6 +83,7 @@ namespace Telvoto
                 kin.CheckUse.Text = "词组" + (i + 1).ToString();
                 kin.CheckMust.Text = "必须" + (i + 1).ToString();
                 kin.Changed += Keyinput_Changed;
+                kin.CheckUse.CheckedChanged += CheckUseClick;
 
                 // Shades the text of groups 5–9 and 15–19 grey so the columns read in blocks of
                 // five.
@@ -115,10 +116,10 @@ namespace Telvoto
         {
             CheckBox chk = (CheckBox)sender;
             String s_name = chk.Name.Replace("chkuse", "chkmst");
-            panelin.Controls[s_name].Enabled = chk.Checked;
+            chk.Parent.Controls[s_name].Enabled = chk.Checked;
             if (!chk.Checked) 
             {
-                ((CheckBox)panelin.Controls[s_name]).Checked = false;
+                ((CheckBox)chk.Parent.Controls[s_name]).Checked = false;
             }
 
         }
@@ -357,7 +358,7 @@ namespace Telvoto
         private void txtoutput_TextChanged(object sender, EventArgs e)
         {
 
-            String[] s_arr = System.Text.RegularExpressions.Regex.Split(txtoutput.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            String[] s_arr = txtoutput.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             label11.Text = "共"+s_arr.Length.ToString()+"项";
 
         }
@@ -497,7 +498,7 @@ namespace Telvoto
 
             sb = new StringBuilder();
             String s_plan_one;
-            arr_plan = Regex.Split(s_plan, "\r\n");
+            arr_plan = Regex.Split(s_plan, "\r?\n");
             for (int j = 0; j < arr_plan.Length; j++)
             {
                 s_plan_one = arr_plan[j];

@@ -418,8 +418,8 @@ namespace Telvoto
                 ki.Write("Key" + i.ToString(), Regex.Replace(btn.Text, "\r\n", ","));
                 ki.Write("PlanName" + i.ToString(), btn.PlanName);
             }
-            ki.Write("Group", txtplan.Text.Replace("\r\n",","));
-            ki.Write("Fast", txtfast.Text.Replace("\r\n", ","));
+            ki.Write("Group", Regex.Replace(txtplan.Text, "\r?\n", ","));
+            ki.Write("Fast", Regex.Replace(txtfast.Text, "\r?\n", ","));
             
 
             b_save = true;

@@ -301,7 +301,7 @@ namespace Telvoto
 
             KeyInput btn = lst_input[i_index];
 
-            if (btn.CheckUse.Checked)
+            if (btn.CheckUse.Checked && btn.Text.Replace("\r\n", "") != "")
             {
 
                 // Pass j = 0 leaves this entry out and j = 1 takes one of its words. A required
@@ -652,6 +652,7 @@ namespace Telvoto
             }
             txtoutput.Text = "";
             txtplan.Text = "";
+            txtfast.Text = "";
 
             s_savefile = "";
 

@@ -44,6 +44,14 @@ namespace Telvoto.Tests
                 Driver.Column(frm, 1).CheckUse.Checked = false;
                 Driver.Click(frm, "butbuild");
                 Assert.Equal("[北京]\r\n[上海]\r\n", Output(frm));
+
+                // A ticked column with only blank lines does not end the walk.
+                Driver.Column(frm, 1).TextObject.Text = "\n";
+                Driver.Column(frm, 1).CheckUse.Checked = true;
+                Driver.Column(frm, 2).TextObject.Text = "包车";
+                Driver.Column(frm, 2).CheckUse.Checked = true;
+                Driver.Click(frm, "butbuild");
+                Assert.Equal("[北京]\r\n[北京包车]\r\n[上海]\r\n[上海包车]\r\n", Output(frm));
             }
         }
 

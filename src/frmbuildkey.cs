@@ -196,8 +196,8 @@ namespace Telvoto
             for (int k = 0; k < lst_input.Count; k++)
             {
 
-                KeyInput btn = lst_input[k];
-                if (btn.CheckMust.Checked)
+                KeyInput kin = lst_input[k];
+                if (kin.CheckMust.Checked)
                 {
                     lst_must.Add(k.ToString());
                 }
@@ -237,21 +237,21 @@ namespace Telvoto
                         i_input_row = int.Parse(s_name_i[0]);
                         i_word_index = int.Parse(s_name_i[1]);
 
-                        KeyInput btn = lst_input[i_input_row];
+                        KeyInput kin = lst_input[i_input_row];
                         // This must split exactly as CreateBuild did, or word indexes point at the
                         // wrong line. The text must not change between the two calls.
-                        string[] arr_tmp = System.Text.RegularExpressions.Regex.Split(btn.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                        string[] arr_tmp = System.Text.RegularExpressions.Regex.Split(kin.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                         string s_tmp = arr_tmp[i_word_index];
                         s_text += s_tmp;
 
                         // Only panel entries supply placeholder values. dic_index maps a plan name
                         // to its panel number, and the first word taken from that panel fills
                         // "@number@".
-                        if (!btn.IsTemporary)
+                        if (!kin.IsTemporary)
                         {
-                            if (dic_index.ContainsKey(btn.PlanName))
+                            if (dic_index.ContainsKey(kin.PlanName))
                             {
-                                int i_tmp_index = dic_index[btn.PlanName];
+                                int i_tmp_index = dic_index[kin.PlanName];
                                 if (!dic_no_tmp_name.ContainsKey(i_tmp_index))
                                 {
                                     dic_no_tmp_name.Add(i_tmp_index, s_tmp);
@@ -299,17 +299,17 @@ namespace Telvoto
             String s_pre2 = "";
             String[] s_key;
 
-            KeyInput btn = lst_input[i_index];
+            KeyInput kin = lst_input[i_index];
 
-            if (btn.CheckUse.Checked && btn.Text.Replace("\r\n", "") != "")
+            if (kin.CheckUse.Checked && kin.Text.Replace("\r\n", "") != "")
             {
 
                 // Pass j = 0 leaves this entry out and j = 1 takes one of its words. A required
                 // entry starts at 1, so no path can skip it.
-                for (j = (btn.CheckMust.Checked ? 1 : 0); j < 2; j++)
+                for (j = (kin.CheckMust.Checked ? 1 : 0); j < 2; j++)
                 {
 
-                    s_key = System.Text.RegularExpressions.Regex.Split(btn.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    s_key = System.Text.RegularExpressions.Regex.Split(kin.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     for (i = 0; i < s_key.Length; i++)
                     {
                         if (!string.IsNullOrEmpty(s_key[i]))
@@ -412,11 +412,11 @@ namespace Telvoto
             Ini ki = new Ini(s_fn, "Key");
             for (int i = 0; i < i_max; i++)
             {
-                KeyInput btn = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
+                KeyInput kin = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
                 // Lines are stored comma-separated, so a comma typed inside a word comes back as a
                 // line break on load.
-                ki.Write("Key" + i.ToString(), Regex.Replace(btn.Text, "\r\n", ","));
-                ki.Write("PlanName" + i.ToString(), btn.PlanName);
+                ki.Write("Key" + i.ToString(), Regex.Replace(kin.Text, "\r\n", ","));
+                ki.Write("PlanName" + i.ToString(), kin.PlanName);
             }
             ki.Write("Group", Regex.Replace(txtplan.Text, "\r?\n", ","));
             ki.Write("Fast", Regex.Replace(txtfast.Text, "\r?\n", ","));
@@ -447,11 +447,11 @@ namespace Telvoto
                 Ini ki = new Ini(fd.FileName, "Key");
                 for (int i = 0; i < i_max; i++)
                 {
-                    KeyInput btn = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
+                    KeyInput kin = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
                     string str = ki.Read("Key" + i.ToString(), "");
-                    btn.Text = str.Replace(",","\r\n");
+                    kin.Text = str.Replace(",","\r\n");
                     str = ki.Read("PlanName" + i.ToString(), "");
-                    btn.PlanName = str;
+                    kin.PlanName = str;
                 }
                 txtplan.Text = ki.Read("Group", "").Replace(",", "\r\n");
                 txtfast.Text = ki.Read("Fast", "").Replace(",", "\r\n");
@@ -485,13 +485,13 @@ namespace Telvoto
             // Where several panels share a plan name, the lowest panel number wins.
             for (int i = 0; i < i_max; i++)
             {
-                KeyInput p_btn = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
-                p_btn.CheckUse.Checked = false;
-                if (!string.IsNullOrEmpty(p_btn.PlanName))
+                KeyInput kin = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
+                kin.CheckUse.Checked = false;
+                if (!string.IsNullOrEmpty(kin.PlanName))
                 {
-                    if (!dic_index.ContainsKey(p_btn.PlanName))
+                    if (!dic_index.ContainsKey(kin.PlanName))
                     {
-                        dic_index.Add(p_btn.PlanName, i);
+                        dic_index.Add(kin.PlanName, i);
                     }
                 }
             }
@@ -517,8 +517,8 @@ namespace Telvoto
                 // previous line.
                 for (int i = 0; i < i_max; i++)
                 {
-                    KeyInput btn = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
-                    btn.CheckUse.Checked = false;
+                    KeyInput kin = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
+                    kin.CheckUse.Checked = false;
                 }
                 //处理中括号内的+号
                 foreach (System.Text.RegularExpressions.Match match1 in Regex.Matches(s_plan_one, @"\[.*?\]"))
@@ -577,10 +577,10 @@ namespace Telvoto
 
                     if (dic_index.ContainsKey(s_plan_key))
                     {
-                        KeyInput btn = (KeyInput)panelin.Controls["keyInput" + dic_index[s_plan_key].ToString()];
-                        btn.CheckUse.Checked = true;
-                        btn.CheckMust.Checked = b_must;
-                        lst_input.Add(btn);
+                        KeyInput kin = (KeyInput)panelin.Controls["keyInput" + dic_index[s_plan_key].ToString()];
+                        kin.CheckUse.Checked = true;
+                        kin.CheckMust.Checked = b_must;
+                        lst_input.Add(kin);
                     }
                     else
                     {
@@ -618,8 +618,8 @@ namespace Telvoto
         {
             for (int i = 0; i < i_max; i++)
             {
-                KeyInput btn = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
-                btn.CheckUse.Checked = false;
+                KeyInput kin = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
+                kin.CheckUse.Checked = false;
             }
         }
 
@@ -646,9 +646,9 @@ namespace Telvoto
 
             for (int i = 0; i < i_max; i++)
             {
-                KeyInput btn = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
-                btn.Text = "";
-                btn.PlanName = "";
+                KeyInput kin = (KeyInput)panelin.Controls["keyInput" + i.ToString()];
+                kin.Text = "";
+                kin.PlanName = "";
             }
             txtoutput.Text = "";
             txtplan.Text = "";

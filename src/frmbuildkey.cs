@@ -21,7 +21,7 @@ namespace Telvoto
         public bool b_save = true;
         public bool b_load = false;
 
-        System.Windows.Forms.OpenFileDialog fd = new System.Windows.Forms.OpenFileDialog();
+        OpenFileDialog fd = new OpenFileDialog();
         public int i_max = 25;
 
         List<string> cn_buildkeys = new List<string>();
@@ -240,7 +240,7 @@ namespace Telvoto
                         KeyInput kin = lst_input[i_input_row];
                         // This must split exactly as CreateBuild did, or word indexes point at the
                         // wrong line. The text must not change between the two calls.
-                        string[] arr_tmp = System.Text.RegularExpressions.Regex.Split(kin.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                        string[] arr_tmp = Regex.Split(kin.Text, "\r\n", RegexOptions.IgnoreCase);
                         string s_tmp = arr_tmp[i_word_index];
                         s_text += s_tmp;
 
@@ -309,7 +309,7 @@ namespace Telvoto
                 for (j = (kin.CheckMust.Checked ? 1 : 0); j < 2; j++)
                 {
 
-                    s_key = System.Text.RegularExpressions.Regex.Split(kin.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    s_key = Regex.Split(kin.Text, "\r\n", RegexOptions.IgnoreCase);
                     for (i = 0; i < s_key.Length; i++)
                     {
                         if (!string.IsNullOrEmpty(s_key[i]))
@@ -521,7 +521,7 @@ namespace Telvoto
                     kin.CheckUse.Checked = false;
                 }
                 //处理中括号内的+号
-                foreach (System.Text.RegularExpressions.Match match1 in Regex.Matches(s_plan_one, @"\[.*?\]"))
+                foreach (Match match1 in Regex.Matches(s_plan_one, @"\[.*?\]"))
                 {
                     string s = match1.Value;
                     string sp = match1.Value.Replace("+", "＋");
@@ -552,7 +552,7 @@ namespace Telvoto
                     // panel number for Translate, and unknown names are left as they are.
                     if (s_plan_key.EndsWith("]"))
                     {
-                        s_plan_key = System.Text.RegularExpressions.Regex.Replace(s_plan_key, "(\\[|\\])", "");
+                        s_plan_key = Regex.Replace(s_plan_key, "(\\[|\\])", "");
                         foreach (Match match1 in Regex.Matches(s_plan_key, "@(?<name>.*?)@"))
                         {
                             string s_name = match1.Groups["name"].Value;

@@ -204,7 +204,7 @@ namespace Telvoto
             this.txtfast.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtfast.Size = new System.Drawing.Size(241, 82);
             this.txtfast.TabIndex = 34;
-            this.txtfast.TextChanged += new System.EventHandler(this.TextChanged);
+            this.txtfast.TextChanged += new System.EventHandler(this.txt_TextChanged);
             // 
             // txtplan
             // 
@@ -214,7 +214,7 @@ namespace Telvoto
             this.txtplan.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtplan.Size = new System.Drawing.Size(241, 135);
             this.txtplan.TabIndex = 34;
-            this.txtplan.TextChanged += new System.EventHandler(this.TextChanged);
+            this.txtplan.TextChanged += new System.EventHandler(this.txt_TextChanged);
             // 
             // butclear
             // 

@@ -703,7 +703,7 @@ namespace Telvoto
             butsave.Enabled = true;
         }
 
-        private void TextChanged(object sender, EventArgs e)
+        private void txt_TextChanged(object sender, EventArgs e)
         {
             Keyinput_Changed();
         }
